@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerControl : MonoBehaviour
 {
+    private Rigidbody2D rb;
+
     // Start is called before the first frame update
     void Start()
     {
