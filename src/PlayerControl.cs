@@ -37,7 +37,7 @@ public partial class PlayerControl : MonoBehaviour
                     // touch keeps resetting it to 5.
                     rb.velocity = new Vector2(rb.velocity.x, 5);
                 }
-                else if (t.position.y > rb.position.y)
+                else if (wp.y > rb.position.y)
                 {
                     if (wp.x > rb.position.x)
                     {

@@ -15,5 +15,6 @@ public class PlayerControlTests
     {
         Assert.Equal(3, Host.Step(TouchPhase.Stationary, 900, 600).x);
         Assert.Equal(-3, Host.Step(TouchPhase.Began, 100, 600).x);
+        Assert.Equal(0, Host.Step(TouchPhase.Began, 900, 100).x);
     }
 }
