@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlayerControl : MonoBehaviour
+public class PlayerControl : MonoBehaviour
 {
     private Rigidbody2D rb;
 
